@@ -1,0 +1,17 @@
+// Stand-in for the Unity engine.
+namespace UnityEngine;
+
+public class ScriptableObject
+{
+}
+
+public struct Color
+{
+    public float r, g, b, a;
+}
+
+public class CreateAssetMenuAttribute : System.Attribute
+{
+    public string fileName, menuName;
+    public int order;
+}
