@@ -7,7 +7,6 @@ public class ScriptableObject
 
 public struct Color
 {
-    public float r, g, b, a;
 }
 
 public class CreateAssetMenuAttribute : System.Attribute
